@@ -1,0 +1,8 @@
+namespace Unibill.Impl
+{
+    public enum UnibillError
+    {
+        PURCHASE_FAILED,
+        STORE_UNAVAILABLE
+    }
+}
